@@ -1,0 +1,19 @@
+using System;
+
+
+namespace EVVETIA.EPLEX.BLayer.EPLEXTools
+{
+    [Serializable]
+    public class CLockRFState : CBaseClientMessage
+    {
+        public CLockRFState()
+        {
+        }
+
+        protected override void Init()
+        {
+            // Init throws, so creating this message fails whenever the base type calls Init.
+            throw new Exception( "The method or operation is not implemented.");
+        }
+    }
+}
