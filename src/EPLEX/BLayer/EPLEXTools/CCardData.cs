@@ -487,8 +487,8 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 			temp2 >>= 39+17;
 			ulong FacilityID = temp2;
 			temp2 = temp;
-			temp2 <<= 49;
-			temp2 >>= 49+1;
+			temp2 <<= 47;
+			temp2 >>= 47+1;
 			ulong CardID = temp2;
 			uiFacilityIDVal = Convert.ToUInt32(FacilityID);
 			uiCardIDVal = Convert.ToUInt32(CardID);
@@ -496,10 +496,8 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 			byte[]HIDCardDataBuffer = new byte[4];
 			ConvertFacilityAndCardIDToRawDataWithParity(uiCardIDVal, uiFacilityIDVal,ref HIDCardDataBuffer);
 			ulong calculatedRawData = 0;
-			// Reads the rebuilt buffer's bytes 0 to 3 as big-endian. This differs from the
-			// little-endian order used to write it, so a match depends on how RawData was
-			// assembled.
-			for(int i=0;i<4;i++)
+			// Reads the rebuilt buffer's bytes 0 to 3 low byte first, the order used to write it.
+			for(int i=3;i>=0;i--)
 			{
 				calculatedRawData *= 0x100;
 				calculatedRawData += Convert.ToUInt64(HIDCardDataBuffer[i]);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using EVVETIA.Wireless.BLayer.WirelessTools;
-using GenericToolBox;
 
 
 namespace EVVETIA.EPLEX.BLayer.EPLEXTools

@@ -13,8 +13,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 		public VersionCompability()
 		{
 			EVVETIATools EvvetiaTools = new EVVETIATools();
-			// The logger created here is never assigned to m_MsgLog.
-			new LogMessages( EvvetiaTools.GetKeyValueFromConfigFile( "EPLEXServer.exe.config", "hostAppName" ) );
+			m_MsgLog = new LogMessages( EvvetiaTools.GetKeyValueFromConfigFile( "EPLEXServer.exe.config", "hostAppName" ) );
 		}
 
 		public bool IsFWVersionCompatible( int lockType, string fwVersion, Functionality functionality )
