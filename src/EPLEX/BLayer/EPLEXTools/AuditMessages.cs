@@ -38,6 +38,15 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 		/// </summary>
 		private ArrayList listUsers=new ArrayList();
 
+		/// <summary>
+		/// Audit record types: the user-type byte that starts a record. A remote command is
+		/// recorded as a software user (see EPlexConvert.LockByteToUserType).
+		/// </summary>
+		public enum AUDIT : byte
+		{
+			REMOTE_CMD = 0x40
+		}
+
 		public AuditMessages()
 		{
 			// Several names below end in a trailing space, and one carries a bracketed note.

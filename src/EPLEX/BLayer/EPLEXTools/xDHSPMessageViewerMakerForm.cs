@@ -18,12 +18,23 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
         /// must handle null.
         /// </summary>
         public byte[] payload;
-        public XDHSP msgObj;
+        public xDHSP msgObj;
         public M_XDHSP m_MsgObj;
         /// <summary>
         /// Static, so every instance of the form shares one logger.
         /// </summary>
         private static LogMessages LogEvent;
+        /// <summary>
+        /// The system speaker, beeped when a message of an unknown class is shown.
+        /// </summary>
+        private class SystemSpeaker
+        {
+            public void Beep(int frequency, int duration)
+            {
+                Console.Beep(frequency, duration);
+            }
+        }
+        private SystemSpeaker mySpeaker = new SystemSpeaker();
         private bool m_encryptionActivated;
         public object globalAvailable = new object();
         public byte[] globalPayloadMessage;
