@@ -8,9 +8,9 @@ namespace EPLEXTools.Tests
 {
     public class CodecTests
     {
-        static readonly DateTime Time = new DateTime(2021, 6, 1, 12, 30, 15);
+        internal static readonly DateTime Time = new DateTime(2021, 6, 1, 12, 30, 15);
 
-        static M_XDHSP Make<T>(eLegacyMessageClass cls, Action<T> fill) where T : xDHSP
+        internal static M_XDHSP Make<T>(eLegacyMessageClass cls, Action<T> fill) where T : xDHSP
         {
             M_XDHSP message = new M_XDHSP(cls);
             T body = (T)message.GetMessage();

@@ -14,7 +14,7 @@ namespace EPLEXTools.Tests
     // Opens the dialog as a host does: the payload is handed in before it is shown.
     public class FormTests
     {
-        static readonly DateTime Time = new DateTime(2021, 6, 17, 12, 30, 15);
+        static readonly DateTime Time = CodecTests.Time;
 
         static T Get<T>(xDHSPMessageViewerMakerForm form, string name)
         {
@@ -41,32 +41,16 @@ namespace EPLEXTools.Tests
             return form;
         }
 
-        static byte[] Made<T>(eLegacyMessageClass cls, Action<T> fill) where T : xDHSP
-        {
-            M_XDHSP message = new M_XDHSP(cls);
-            T body = (T)message.GetMessage();
-            body.GatewayUniqueID = new byte[] { 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E };
-            body.GatewayID = 12;
-            body.MessageTime = Time;
-            body.MessageTTL = 30;
-            body.Priority = 1;
-            body.DeviceType = eDeviceTypes.REMOTES;
-            body.DeviceID = 4660;
-            body.TransactionID = 1001;
-            fill(body);
-            return message.Serialize(false);
-        }
-
         static byte[] LockStatus()
         {
-            return Made<XDHSP_LockStatus>(eLegacyMessageClass.XDHSP_LOCK_STATUS, m =>
+            return CodecTests.Make<XDHSP_LockStatus>(eLegacyMessageClass.XDHSP_LOCK_STATUS, m =>
             {
                 m.BatteryLevel = 0x0605;
                 m.Odometer = 12345;
                 m.LockState = 5;
                 m.LockModel = new byte[] { 0x35, 0x37 };
                 m.AddToList();
-            });
+            }).Serialize(false);
         }
 
         [Fact]
@@ -75,20 +59,20 @@ namespace EPLEXTools.Tests
             byte[] payload = LockStatus();
             using (xDHSPMessageViewerMakerForm form = Open(payload))
             {
-                Assert.Equal("00-1a-2b-3c-4d-5e", Text(form, "textBoxGatewayUniqueID"));
-                Assert.Equal("12", Text(form, "textBoxGatewayId"));
+                Assert.Equal("01-02-03-04-05-06", Text(form, "textBoxGatewayUniqueID"));
+                Assert.Equal("513", Text(form, "textBoxGatewayId"));
                 Assert.Equal(Time.ToString(), Text(form, "textBoxMessageTime"));
-                Assert.Equal(1, Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex);
+                Assert.Equal(3, Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex);
                 Assert.Equal(17, Get<ComboBox>(form, "comboBoxListOfMessages").SelectedIndex);
                 Assert.Equal(17, Get<TabControl>(form, "tabControl1").SelectedIndex);
                 Assert.Equal("6.5V", Text(form, "textBoxBatteryLevetcmd0030"));
                 Assert.Equal("12345", Text(form, "textBoxOdometercmd0030"));
                 Assert.Equal("57", Text(form, "textBoxLockModelcmd0030"));
-                Assert.Equal("1001", Text(form, "textBoxTransactionIdcmd0030"));
+                Assert.Equal("123456", Text(form, "textBoxTransactionIdcmd0030"));
                 CheckedListBox bits = Get<CheckedListBox>(form, "checkedListBoxLockStatecmd0030");
                 Assert.True(bits.GetItemChecked(0) && bits.GetItemChecked(2) && !bits.GetItemChecked(1));
                 ListViewItem row = Assert.Single(Get<ListView>(form, "listViewLockStatuscmd0030").Items.Cast<ListViewItem>());
-                Assert.Equal("4660", row.SubItems[0].Text);
+                Assert.Equal("70000", row.SubItems[0].Text);
                 Assert.Equal(HexEncoding.ToString(payload), Text(form, "textBoxPayLoad"));
             }
         }
@@ -96,14 +80,14 @@ namespace EPLEXTools.Tests
         [Fact]
         public void ViewerShowsGatewayRouterIdentification()
         {
-            byte[] payload = Made<XDHSP_GatewayRouterIdentification>(eLegacyMessageClass.XDHSP_GW_ROUTER_IDENTIFICATION, m =>
+            byte[] payload = CodecTests.Make<XDHSP_GatewayRouterIdentification>(eLegacyMessageClass.XDHSP_GW_ROUTER_IDENTIFICATION, m =>
             {
                 m.MACAddress = new byte[] { 0xA, 0xB, 0xC, 0xD, 0xE, 0xF };
                 m.NodeID = 77;
                 m.ControllerVersion = 300;
                 m.ControllerBuildDate = Time;
                 m.AddToList();
-            });
+            }).Serialize(false);
             using (xDHSPMessageViewerMakerForm form = Open(payload))
             {
                 Assert.Equal(7, Get<TabControl>(form, "tabControl1").SelectedIndex);
@@ -111,7 +95,7 @@ namespace EPLEXTools.Tests
                 Assert.Equal("77", Text(form, "textBoxNodeIDcmd0020"));
                 Assert.Equal("300", Text(form, "textBoxControllerVersioncmd0020"));
                 Assert.Equal(Time.ToString(), Text(form, "textBoxControllerBuildDatecmd0020"));
-                Assert.Equal("1001", Text(form, "textBoxTransactionIDcmd0020"));
+                Assert.Equal("123456", Text(form, "textBoxTransactionIDcmd0020"));
             }
         }
 
@@ -122,7 +106,7 @@ namespace EPLEXTools.Tests
             using (xDHSPMessageViewerMakerForm form = Open(LockStatus()))
             {
                 Get<ComboBox>(form, "comboBoxListOfMessages").SelectedIndex = 15;
-                Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex = 3;
+                Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex = 1;
                 Set(form, "textBoxGatewayId", "99");
                 Set(form, "textBoxTransactionIDcmd0028", "4242");
                 Get<ComboBox>(form, "comboBoxTransactionStatuscmd0028").SelectedIndex = 6;
@@ -138,15 +122,15 @@ namespace EPLEXTools.Tests
             XDHSP_TransactionResponse msg = Assert.IsType<XDHSP_TransactionResponse>(read.GetMessage());
             Assert.Equal(99, msg.GatewayID);
             Assert.Equal(4242u, msg.TransactionID);
-            Assert.Equal(eDeviceTypes.PARTITIONS, msg.DeviceType);
+            Assert.Equal(eDeviceTypes.REMOTES, msg.DeviceType);
             Assert.Equal(Time, msg.MessageTime);
-            Assert.Equal(new byte[] { 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E }, msg.GatewayUniqueID);
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, msg.GatewayUniqueID);
             Assert.Equal(XDHSP_TransactionResponse.eTransactionStatus.NACK_ERROR_LOCK_BUSY, msg.TransactionStatus);
 
             using (xDHSPMessageViewerMakerForm form = Open(made))
             {
                 Assert.Equal(15, Get<TabControl>(form, "tabControl1").SelectedIndex);
-                Assert.Equal(3, Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex);
+                Assert.Equal(1, Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex);
                 Assert.Equal(6, Get<ComboBox>(form, "comboBoxTransactionStatuscmd0028").SelectedIndex);
                 Assert.Equal("4242", Text(form, "textBoxTransactionIDcmd0028"));
             }
