@@ -135,6 +135,31 @@ namespace EPLEXTools.Tests
         }
 
         [Fact]
+        public void StringFormRoundTripsCompressed()
+        {
+            CSessionAuthenticationInfo info = new CSessionAuthenticationInfo();
+            info.OperatorName = "Zo\u00eb & <Co>";
+            string text = MURemoteSerialization.Serialize(typeof(CSessionAuthenticationInfo), info);
+            CSessionAuthenticationInfo back = (CSessionAuthenticationInfo)MURemoteSerialization.Deserialize(typeof(CSessionAuthenticationInfo), text);
+            Assert.Equal("Zo\u00eb & <Co>", back.OperatorName);
+        }
+
+        [Fact]
+        public void MessagesWithoutFieldsAreCreatedAndRoundTrip()
+        {
+            CBaseClientMessage[] messages = { new CLockRFState(), new CTimeSynchRequestMessage() };
+            foreach (CBaseClientMessage message in messages)
+            {
+                message.MessageID = 7;
+                message.GatewayID = 9;
+                byte[] bytes = MURemoteSerialization.SerializeBytes(message.GetType(), message);
+                CBaseClientMessage back = (CBaseClientMessage)MURemoteSerialization.Deserialize(message.GetType(), bytes);
+                Assert.Equal(7u, back.MessageID);
+                Assert.Equal((ushort)9, back.GatewayID);
+            }
+        }
+
+        [Fact]
         public void InflateTimeoutReachesCaller()
         {
             byte[] bytes = MURemoteSerialization.SerializeBytes(typeof(CSessionAuthenticationInfo), new CSessionAuthenticationInfo());

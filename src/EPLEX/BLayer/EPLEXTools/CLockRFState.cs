@@ -12,8 +12,6 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 
         protected override void Init()
         {
-            // Init throws, so creating this message fails whenever the base type calls Init.
-            throw new Exception( "The method or operation is not implemented.");
         }
     }
 }

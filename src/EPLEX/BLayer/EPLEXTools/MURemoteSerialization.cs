@@ -90,9 +90,9 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 					// The whole buffer is deflated, including any unused capacity past the written
 					// length.
 					MemoryStream compressMem = sc.Deflate( ms.GetBuffer() );
-					// Compressed bytes are forced into ASCII, which changes any byte above 0x7F,
-					// so this string form may not survive a round trip.
-					stringData = Encoding.ASCII.GetString( compressMem.GetBuffer(), 0,
+					// Compressed bytes go through ISO-8859-1, one char per byte, so they survive
+					// the round trip.
+					stringData = Encoding.GetEncoding( 28591 ).GetString( compressMem.GetBuffer(), 0,
 					                                       ( int )( compressMem.Length ) ); 
 				}
 				else
@@ -166,9 +166,8 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 			{
 				if( bUsingCompression )
 				{
-					// Goes through the byte overload, so the same ASCII limits as in Serialize
-					// apply.
-					byte[] byteData = Encoding.ASCII.GetBytes( MsgData.ToCharArray() );
+					// Goes through the byte overload, with the same ISO-8859-1 mapping as Serialize.
+					byte[] byteData = Encoding.GetEncoding( 28591 ).GetBytes( MsgData.ToCharArray() );
 					return Deserialize( ObjType, byteData );
 				}
 				
