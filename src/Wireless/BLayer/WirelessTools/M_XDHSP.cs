@@ -238,6 +238,16 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
 
         public void Text(string value) { Block(Encoding.ASCII.GetBytes(value ?? string.Empty)); }
 
+        // A list, led by its count.
+        public void List<T>(ICollection<T> items, Action<XDHSPWriter, T> write)
+        {
+            Byte((byte)items.Count);
+            foreach (T item in items)
+            {
+                write(this, item);
+            }
+        }
+
         public byte[] ToArray() { return m_Bytes.ToArray(); }
     }
 
@@ -269,6 +279,14 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         public DateTime Time() { return xDHSP.Y2K.AddSeconds(UInt()); }
         public byte[] Block() { return Bytes(UShort()); }
         public string Text() { return Encoding.ASCII.GetString(Block()); }
+
+        public void List<T>(ICollection<T> items, Func<XDHSPReader, T> read)
+        {
+            for (int count = Byte(); count > 0; count--)
+            {
+                items.Add(read(this));
+            }
+        }
     }
 
     /// <summary>

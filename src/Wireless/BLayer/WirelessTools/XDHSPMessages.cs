@@ -298,22 +298,18 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         internal override void WriteBody(XDHSPWriter w)
         {
             WriteFields(w);
-            w.Byte((byte)m_List.Count);
-            foreach (XDHSP_GatewayRouterIdentification entry in m_List)
-            {
-                entry.WriteFields(w);
-            }
+            w.List(m_List, (writer, entry) => entry.WriteFields(writer));
         }
 
         internal override void ReadBody(XDHSPReader r)
         {
             ReadFields(r);
-            for (int count = r.Byte(); count > 0; count--)
+            r.List(m_List, reader =>
             {
                 XDHSP_GatewayRouterIdentification entry = new XDHSP_GatewayRouterIdentification();
-                entry.ReadFields(r);
-                m_List.Add(entry);
-            }
+                entry.ReadFields(reader);
+                return entry;
+            });
         }
     }
 
@@ -356,39 +352,42 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
             m_List.Add(info);
         }
 
+        private static void Write(XDHSPWriter w, ControllerStatusInfo info)
+        {
+            w.Byte(info.m_ControlerType);
+            w.UShort(info.m_StatusGatewayID);
+            w.UShort(info.m_NodeID);
+            w.Byte(info.m_LockCount);
+            w.UShort(info.m_JoinCount);
+            w.UShort(info.m_UnjoinCount);
+            w.UInt(info.m_ControllerUpTime);
+            w.Byte(info.m_TotalLockCount);
+            w.Byte((byte)info.m_ZigBeeState);
+        }
+
+        private static ControllerStatusInfo Read(XDHSPReader r)
+        {
+            ControllerStatusInfo info = new ControllerStatusInfo();
+            info.m_ControlerType = r.Byte();
+            info.m_StatusGatewayID = r.UShort();
+            info.m_NodeID = r.UShort();
+            info.m_LockCount = r.Byte();
+            info.m_JoinCount = r.UShort();
+            info.m_UnjoinCount = r.UShort();
+            info.m_ControllerUpTime = r.UInt();
+            info.m_TotalLockCount = r.Byte();
+            info.m_ZigBeeState = (eZigbeeNetworkStatus)r.Byte();
+            return info;
+        }
+
         internal override void WriteBody(XDHSPWriter w)
         {
-            w.Byte((byte)m_List.Count);
-            foreach (ControllerStatusInfo info in m_List)
-            {
-                w.Byte(info.m_ControlerType);
-                w.UShort(info.m_StatusGatewayID);
-                w.UShort(info.m_NodeID);
-                w.Byte(info.m_LockCount);
-                w.UShort(info.m_JoinCount);
-                w.UShort(info.m_UnjoinCount);
-                w.UInt(info.m_ControllerUpTime);
-                w.Byte(info.m_TotalLockCount);
-                w.Byte((byte)info.m_ZigBeeState);
-            }
+            w.List(m_List, Write);
         }
 
         internal override void ReadBody(XDHSPReader r)
         {
-            for (int count = r.Byte(); count > 0; count--)
-            {
-                ControllerStatusInfo info = new ControllerStatusInfo();
-                info.m_ControlerType = r.Byte();
-                info.m_StatusGatewayID = r.UShort();
-                info.m_NodeID = r.UShort();
-                info.m_LockCount = r.Byte();
-                info.m_JoinCount = r.UShort();
-                info.m_UnjoinCount = r.UShort();
-                info.m_ControllerUpTime = r.UInt();
-                info.m_TotalLockCount = r.Byte();
-                info.m_ZigBeeState = (eZigbeeNetworkStatus)r.Byte();
-                m_List.Add(info);
-            }
+            r.List(m_List, Read);
         }
     }
 
@@ -462,11 +461,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
             current.m_LQITo = LQITo;
             current.m_LQIFrom = LQIFrom;
             Write(w, current);
-            w.Byte((byte)m_List.Count);
-            foreach (ControllerTopologyInfo info in m_List)
-            {
-                Write(w, info);
-            }
+            w.List(m_List, Write);
         }
 
         internal override void ReadBody(XDHSPReader r)
@@ -479,10 +474,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
             RSSIFrom = current.m_RSSIFrom;
             LQITo = current.m_LQITo;
             LQIFrom = current.m_LQIFrom;
-            for (int count = r.Byte(); count > 0; count--)
-            {
-                m_List.Add(Read(r));
-            }
+            r.List(m_List, Read);
         }
     }
 
@@ -577,11 +569,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         internal override void WriteBody(XDHSPWriter w)
         {
             Write(w, Current());
-            w.Byte((byte)m_List.Count);
-            foreach (LockInfo info in m_List)
-            {
-                Write(w, info);
-            }
+            w.List(m_List, Write);
         }
 
         internal override void ReadBody(XDHSPReader r)
@@ -597,10 +585,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
             LockBootVersion = current.m_LockBootVersion;
             ConfigTimeStamp = current.m_ConfigTimeStamp;
             ZigBeeMAC = current.m_ZigBeeMAC;
-            for (int count = r.Byte(); count > 0; count--)
-            {
-                m_List.Add(Read(r));
-            }
+            r.List(m_List, Read);
         }
     }
 
@@ -837,11 +822,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         internal override void WriteBody(XDHSPWriter w)
         {
             Write(w, Current());
-            w.Byte((byte)m_List.Count);
-            foreach (ControllerInfo info in m_List)
-            {
-                Write(w, info);
-            }
+            w.List(m_List, Write);
         }
 
         // The current lock's device ID is the header's, read before the body.
@@ -857,10 +838,7 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
             Openings = current.m_Openings;
             LockState = current.m_LockState;
             LockModel = current.m_LockModel;
-            for (int count = r.Byte(); count > 0; count--)
-            {
-                m_List.Add(Read(r));
-            }
+            r.List(m_List, Read);
         }
     }
 
