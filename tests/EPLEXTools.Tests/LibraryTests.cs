@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using EVVETIA.EPLEX.BLayer.EPLEXTools;
 using EVVETIA.GEN.Tools;
 using EVVETIA.Wireless.BLayer.WirelessTools;
@@ -249,6 +250,16 @@ namespace EPLEXTools.Tests
             Assert.Equal("<Registration> <HUB ID='7'><HUBServerID>44</HUBServerID> <HUBName>North</HUBName> <Status>OK</Status> </HUB></Registration>", hub.GetXML("OK"));
             CHubServer server = new CHubServer { HubServerID = 9, HubServerName = "S", WeServiceURL = "u" };
             Assert.Equal("<Registration> <HUBServer ID='9'><HUBServerName>S</HUBServerName> <WeServiceURL>u</WeServiceURL> <Status>OK</Status> </HUBServer></Registration>", server.GetXML("OK"));
+
+            hub.HubName = "A & <B>";
+            server.WeServiceURL = "http://h/s?a=1&b=2";
+            XmlDocument reply = new XmlDocument();
+            reply.LoadXml(hub.GetXML("it's \"up\""));
+            Assert.Equal("A & <B>", reply.SelectSingleNode("//HUBName").InnerText);
+            Assert.Equal("it's \"up\"", reply.SelectSingleNode("//Status").InnerText);
+            reply.LoadXml(server.GetXML("1 < 2"));
+            Assert.Equal("http://h/s?a=1&b=2", reply.SelectSingleNode("//WeServiceURL").InnerText);
+            Assert.Equal("1 < 2", reply.SelectSingleNode("//Status").InnerText);
         }
     }
 }

@@ -37,16 +37,16 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         }
 
         /// <summary>
-        /// Builds the registration reply. Name and message are joined in without escaping, so
-        /// characters like &lt; or &amp; change the XML.
+        /// Builds the registration reply. Name and message are escaped, so characters like &lt;
+        /// or &amp; stay text.
         /// </summary>
         public string GetXML(string Message)
         {
             string str = "<Registration> " +
                          "<HUB ID='" + this.m_HubID.ToString() + "'>" +
                          "<HUBServerID>" + this.m_HubServerID.ToString() + "</HUBServerID> " +
-                         "<HUBName>" + this.m_HubName + "</HUBName> " +
-                         "<Status>" + Message + "</Status> " +
+                         "<HUBName>" + System.Security.SecurityElement.Escape(this.m_HubName) + "</HUBName> " +
+                         "<Status>" + System.Security.SecurityElement.Escape(Message) + "</Status> " +
                          "</HUB>" +                         
                          "</Registration>";
             return str;

@@ -17,12 +17,12 @@ namespace EVVETIA.Wireless.BLayer.WirelessTools
         }
 
         /// <summary>
-        /// Joins name, URL and message as raw text, so special XML characters are not escaped.
+        /// Joins name, URL and message as escaped text, so special XML characters stay text.
         /// </summary>
         public string GetXML(string Message)
         {
-            string str = "<Registration> <HUBServer ID='" + this.m_HubServerID.ToString() + "'><HUBServerName>" + this.m_HubServerName + 
-                "</HUBServerName> <WeServiceURL>" + this.m_WeServiceURL + "</WeServiceURL> <Status>" + Message + "</Status> </HUBServer></Registration>";
+            string str = "<Registration> <HUBServer ID='" + this.m_HubServerID.ToString() + "'><HUBServerName>" + System.Security.SecurityElement.Escape(this.m_HubServerName) + 
+                "</HUBServerName> <WeServiceURL>" + System.Security.SecurityElement.Escape(this.m_WeServiceURL) + "</WeServiceURL> <Status>" + System.Security.SecurityElement.Escape(Message) + "</Status> </HUBServer></Registration>";
             return str;
         }
 
