@@ -65,7 +65,7 @@ namespace EPLEXTools.Tests
                 Assert.Equal(3, Get<ComboBox>(form, "comboBoxDeviceType").SelectedIndex);
                 Assert.Equal(17, Get<ComboBox>(form, "comboBoxListOfMessages").SelectedIndex);
                 Assert.Equal(17, Get<TabControl>(form, "tabControl1").SelectedIndex);
-                Assert.Equal("6.5V", Text(form, "textBoxBatteryLevetcmd0030"));
+                Assert.Equal("6.05V", Text(form, "textBoxBatteryLevetcmd0030"));
                 Assert.Equal("12345", Text(form, "textBoxOdometercmd0030"));
                 Assert.Equal("57", Text(form, "textBoxLockModelcmd0030"));
                 Assert.Equal("123456", Text(form, "textBoxTransactionIdcmd0030"));
@@ -178,7 +178,9 @@ namespace EPLEXTools.Tests
                 {
                     Console.SetError(stderr);
                 }
-                Assert.Same(payload, form.globalPayloadMessage);
+                Assert.Null(form.globalPayloadMessage);
+                Assert.Null(form.payload);
+                Assert.StartsWith("Could not Serialize", Text(form, "textBoxPayLoad"));
                 Assert.True(form.Visible);
                 Assert.Contains("buttonSerialize_Click", log.ToString());
             }

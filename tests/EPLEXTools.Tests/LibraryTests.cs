@@ -42,6 +42,22 @@ namespace EPLEXTools.Tests
             Assert.True(ei.ErrorDetected);
             Assert.Contains("(12)", ei.ErrorMsg);
         }
+
+        [Fact]
+        public void NamesAndIndexesReadBackAsWritten()
+        {
+            Assert.Equal(LockFiles_5700.Settings2, EPlexConvert.ToLockFiles_5700(EPlexConvert.ToString(LockFiles_5700.Settings2)));
+            ErrorInfo ei = new ErrorInfo();
+            Assert.Equal(LockFunctionType.Latch, EPlexConvert.IndexToLockFunction(EPlexConvert.LockFunctionToIndexByte(LockFunctionType.Latch, ref ei)));
+            Assert.False(ei.ErrorDetected);
+        }
+
+        [Fact]
+        public void ConversionErrorKeepsItsMessageAsException()
+        {
+            Exception ex = Assert.ThrowsAny<Exception>(() => EPlexConvert.ToProxMode(99));
+            Assert.Equal("Invalid Prox Data Format encountered in EPlexConvert.ToProxMode(int)", ex.Message);
+        }
     }
 
     public class AuditRecordTests
@@ -158,6 +174,13 @@ namespace EPLEXTools.Tests
                 Assert.Equal(7u, back.MessageID);
                 Assert.Equal((ushort)9, back.GatewayID);
             }
+        }
+
+        [Fact]
+        public void ShortFractionLosesOnlyTheZone()
+        {
+            Assert.Equal("<t>2020-01-02T03:04:05.1</t><t>2020-01-02T03:04:05.123</t>",
+                MURemoteSerialization.ConvertWithoutDateTimeTZ("<t>2020-01-02T03:04:05.1-05:00</t><t>2020-01-02T03:04:05.1234567+01:00</t>"));
         }
 
         [Fact]

@@ -7,19 +7,18 @@ using EVVETIA.GEN.Tools;
 namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 {
 	/// <summary>
-	/// Carries its text in its own field; the Message property here hides the base property rather
-	/// than overriding it, so code that reads it through an Exception reference gets the base
-	/// message instead.
+	/// Carries its text in its own field and hands it to the base; Message overrides the base
+	/// property, so code that reads it through an Exception reference gets the same text.
 	/// </summary>
 	public class EPlexException : Exception
 	{
 		private string m_Message;
-		public EPlexException( string msg )
+		public EPlexException( string msg ) : base( msg )
 		{
 			m_Message = msg;
 		}
 
-		public string Message
+		public override string Message
 		{
 			get
 			{

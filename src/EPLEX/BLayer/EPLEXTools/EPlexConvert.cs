@@ -558,8 +558,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
         {
             LockFiles_5700 ltResult = LockFiles_5700.Unknown;
 
-            // The match is case-sensitive, unlike ToLockFileType_5700. "SETTING2" is not
-            // recognized, so Settings2 cannot be read back and gives Unknown.
+            // The match is case-sensitive, unlike ToLockFileType_5700.
             switch (val)
             {
                 case "IDENTITY": ltResult = LockFiles_5700.Identity; break;
@@ -571,6 +570,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
                 case "VOIDFILE": ltResult = LockFiles_5700.VoidFile; break;
                 case "AUDITLST": ltResult = LockFiles_5700.AuditList; break;
                 case "BOOTFILE": ltResult = LockFiles_5700.BootFile; break;
+                case "SETTING2": ltResult = LockFiles_5700.Settings2; break;
                 default: break;
             }
 
@@ -1130,8 +1130,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
         {
             LockFunctionType lfResult = LockFunctionType.Unknown;
 
-            // Index 0x03 decodes as Latch, while LockFunctionToIndexByte encodes LearnLock as
-            // 0x03, so encoding and then decoding does not return the same function.
+            // Index 0x03 decodes as Latch, the function LockFunctionToIndexByte encodes as 0x03.
             switch (IndexByte)
             {
                 case 0x00: lfResult = LockFunctionType.EntryLock; break;
@@ -1153,7 +1152,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
         /// <returns></returns>
         public static byte LockFunctionToIndexByte(LockFunctionType LF, ref ErrorInfo EI)
         {
-            // 0xFF marks an unmapped function. Latch and Swingbolt both end up here.
+            // 0xFF marks an unmapped function. Swingbolt and LearnLock both end up here.
             byte bResult = 0;
 
             switch (LF)
@@ -1161,7 +1160,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
                 case LockFunctionType.EntryLock: bResult = 0x00; break;
                 case LockFunctionType.ResidenceLock: bResult = 0x01; break;
                 case LockFunctionType.PrivacyLock: bResult = 0x02; break;
-                case LockFunctionType.LearnLock: bResult = 0x03; break;
+                case LockFunctionType.Latch: bResult = 0x03; break;
                 default:
                     bResult = 0xFF;
                     EI.SetIfClear("Invalid LockFunction in EPlexConvert.LockFunctionToIndexByte", ErrorInfo.ErrorTypes.Unspecified);

@@ -215,13 +215,14 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 			string dateTimeWithTZ = m.Value;
 			string retVal = dateTimeWithTZ;
 
-			// Longer than 25 characters means fraction digits are present, so 23 characters are
-			// kept, which is the seconds plus ".fff".
+			// Longer than 25 characters means fraction digits are present, so everything before
+			// the six-character offset is kept, up to 23 characters: the seconds plus ".fff".
 			if( dateTimeWithTZ.Length > 25 ) 
 			{
 				// Example: "2020-01-02T03:04:05.1234567-05:00" is cut to
-				// "2020-01-02T03:04:05.123", dropping the offset.
-				retVal = dateTimeWithTZ.Substring( 0, 23 );
+				// "2020-01-02T03:04:05.123", and "2020-01-02T03:04:05.1-05:00" to
+				// "2020-01-02T03:04:05.1", dropping the offset.
+				retVal = dateTimeWithTZ.Substring( 0, Math.Min( 23, dateTimeWithTZ.Length - 6 ) );
 			} 
 			else if( dateTimeWithTZ.Length > 19 )
 			{
@@ -235,16 +236,16 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 
 		private static string getHourOffset( Match m )
 		{
-			DateTime dt = DateTime.Parse( m.Result( "${date}" ) );
+			DateTime dt = DateTime.Parse( m.Result( "${DATE}" ) );
 			DateTime utcDt = dt.ToUniversalTime();
 			// The hour difference between UTC and local time at that date, which takes the
 			// daylight-saving rules into account.
 			int hourOffset = utcDt.Hour - dt.Hour;
-			int currentHour = int.Parse( m.Result( "${hour}" ) );
+			int currentHour = int.Parse( m.Result( "${HOUR}" ) );
 			// This reduces to hourOffset, so the parsed hour has no effect on the result.
 			int newHour = currentHour + ( hourOffset - currentHour );
 			string retVal = newHour.ToString( "0#" );
-			return  m.Result( "${date}${time}" + retVal + "${last}" );
+			return  m.Result( "${DATE}${TIME}" + retVal + "${LAST}" );
 		}
 	}
 }

@@ -22,11 +22,11 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 
 			// 1. Convert the int lockType to enum LockType
 			LockType type = ( LockType ) lockType;
-			// This sits outside the try, so a malformed version string throws to the caller.
-			Version fw = new Version( fwVersion );
-
 			try
 			{
+				// Inside the try, so a malformed version string makes the check return false.
+				Version fw = new Version( fwVersion );
+
 				if( functionality == Functionality.DoorMonitoring )
 				{
 					// 1.1 FW 3.44 supports KEM and fine adjustments.

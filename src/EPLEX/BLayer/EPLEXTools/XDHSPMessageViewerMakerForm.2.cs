@@ -748,10 +748,10 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
                                 textBoxDeviceIDcmd0030.Text = msg.DeviceID.ToString();
                                 textBoxTransactionIdcmd0030.Text = msg.TransactionID.ToString();
                                 // The battery word holds whole volts in its high byte and the
-                                // fraction in its low byte, printed as a plain number with no zero
-                                // padding. 0x030C shows as "3.12V", and 0x0305 shows as "3.5V".
+                                // hundredths in its low byte, printed with two digits. 0x030C
+                                // shows as "3.12V", and 0x0305 shows as "3.05V".
                                 // 65280 is 0xFF00.
-                                textBoxBatteryLevetcmd0030.Text = ((msg.BatteryLevel & 65280) >> 8) + "." + (msg.BatteryLevel & 0x00FF) + "V";
+                                textBoxBatteryLevetcmd0030.Text = ((msg.BatteryLevel & 65280) >> 8) + "." + (msg.BatteryLevel & 0x00FF).ToString("00") + "V";
                                 textBoxBatteryStatecmd0030.Text = msg.BatteryState.ToString();
                                 textBoxLockHWFlagscmd0030.Text = msg.LockHWFlags.ToString();
                                 textBoxLockFunctioncmd0030.Text = msg.LockFunction.ToString();
@@ -807,7 +807,7 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
                                     // reverse list order. The battery and model columns use the
                                     // same formatting as the single fields above.
                                     ListViewItem lvi = listViewLockStatuscmd0030.Items.Insert(0, lockInfo.m_DeviceID.ToString());
-                                    lvi.SubItems.Add(((lockInfo.m_BatteryLevel & 65280) >> 8) + "." + (lockInfo.m_BatteryLevel & 0x00FF) + "V");
+                                    lvi.SubItems.Add(((lockInfo.m_BatteryLevel & 65280) >> 8) + "." + (lockInfo.m_BatteryLevel & 0x00FF).ToString("00") + "V");
                                     lvi.SubItems.Add(lockInfo.m_BatteryState.ToString());
                                     lvi.SubItems.Add(lockInfo.m_LockHWFlags.ToString());
                                     lvi.SubItems.Add(lockInfo.m_LockFunction.ToString());

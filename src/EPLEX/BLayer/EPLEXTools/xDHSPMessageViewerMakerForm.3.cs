@@ -1152,10 +1152,15 @@ public partial class xDHSPMessageViewerMakerForm : Form
         }
         catch (Exception ex)
         {
-            // Every parse, range, cast or copy failure ends here, and nothing is shown to the
-            // user. payload, globalPayloadMessage and textBoxPayLoad keep their values from the
-            // last successful click, because each is assigned only after Serialize returns.
+            // Every parse, range, cast or copy failure ends here. The payload from an earlier click
+            // is dropped, so it is neither shown nor sent, and the pay load box shows the error.
             LogEvent.LogError("buttonSerialize_Click : ", ex);
+            lock (globalAvailable)
+            {
+                payload = null;
+                globalPayloadMessage = null;
+            }
+            textBoxPayLoad.Text = "Could not Serialize: " + ex.Message;
         }
     }
 
