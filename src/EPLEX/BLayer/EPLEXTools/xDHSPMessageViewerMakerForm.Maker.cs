@@ -19,7 +19,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
             {
                 case 1:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_ZIGBEE_NW_CONTROL);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_ZIGBEE_NW_CONTROL);
                         // The result of GetMessage is cast to the body type that matches the class
                         // passed to the constructor. If the two ever disagree, the cast throws
                         // InvalidCastException, which is caught below.
@@ -62,7 +62,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         // The decoded bytes are copied into a fixed 6-byte field, left-aligned and
                         // zero-padded. For example, 3 decoded bytes become those 3 followed by 3
@@ -105,13 +105,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         }
                         // The hex text is made only after the bytes are published. When the text
                         // box shows a new payload, globalPayloadMessage already holds it.
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 2:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_STATUS_REQUEST);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_STATUS_REQUEST);
                         XDHSP_StatusRequest msgBase = (XDHSP_StatusRequest)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -139,7 +139,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.TransactionID = Convert.ToUInt32(textBoxTransactionIDcmd0003.Text);
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -194,13 +194,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 3:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_ZIGBEE_MISC_CONTROL);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_ZIGBEE_MISC_CONTROL);
                         XDHSP_ZigbeeMiscControl msgBase = (XDHSP_ZigbeeMiscControl)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -228,7 +228,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -251,13 +251,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 6:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_CONTROL);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_CONTROL);
                         XDHSP_LockControl msgBase = (XDHSP_LockControl)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -285,7 +285,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -384,13 +384,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 7:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_GW_ROUTER_IDENTIFICATION);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_GW_ROUTER_IDENTIFICATION);
                         XDHSP_GatewayRouterIdentification msgBase = (XDHSP_GatewayRouterIdentification)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -418,7 +418,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.TransactionID = Convert.ToUInt32(textBoxTransactionIDcmd0020.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -430,7 +430,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.AVRVersion = Convert.ToUInt16(textBoxAVRVersioncmd0020.Text);
                         msgBase.AVRBootVersion = Convert.ToUInt16(textBoxAVRBootVersioncmd0020.Text);
                         msgBase.EmberVersion = Convert.ToUInt16(textBoxEmberVersioncmd0020.Text);
-                        byte[] tmpMACbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxMacAddresscmd0020.Text, out retrievedLength);
+                        byte[] tmpMACbytes = HexEncoding.GetBytes(textBoxMacAddresscmd0020.Text, out retrievedLength);
                         byte[] MACAddressBytes = new byte[6];
                         // The controller MAC follows the same rule: at most 6 bytes, with trailing
                         // zeros when fewer are given.
@@ -449,13 +449,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 8:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_GW_ROUTER_STATUS);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_GW_ROUTER_STATUS);
                         XDHSP_GatewayRouterStatus msgBase = (XDHSP_GatewayRouterStatus)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -484,7 +484,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -529,13 +529,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 9:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_ZIGBEE_NW_TOPOLOGY);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_ZIGBEE_NW_TOPOLOGY);
                         XDHSP_ZigbeeNetworkTopology msgBase = (XDHSP_ZigbeeNetworkTopology)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -563,7 +563,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -631,13 +631,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 10:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_IDENTIFICATION);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_IDENTIFICATION);
                         XDHSP_LockIdentification msgBase = (XDHSP_LockIdentification)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -665,7 +665,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -683,7 +683,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.LockBootVersion = Convert.ToUInt16(textBoxLockBootVersioncmd0023.Text);
                         msgBase.ConfigTimeStamp = DateTime.Parse(textBoxConfigTimeStampcmd0023.Text);
 
-                        tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxZigbeeMACcmd0023.Text, out retrievedLength);
+                        tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxZigbeeMACcmd0023.Text, out retrievedLength);
                         byte[] zigbeeMACBytes = new byte[8];
                         // The ZigBee MAC is 8 bytes, not 6 like the gateway unique ID. Fewer
                         // decoded bytes are padded with trailing zeros, and more than 8 throw
@@ -699,13 +699,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 11:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_EVENT);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_EVENT);
                         XDHSP_LockEvent msgBase = (XDHSP_LockEvent)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -733,7 +733,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -742,20 +742,20 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.LockErrorStatus = Convert.ToByte(textBoxLockErrorStatuscmd0024.Text); 
                         // There is no fixed length here: the event bytes go in exactly as decoded,
                         // so their count follows the typed text.
-                        msgBase.OTALockEvents = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxLockEventcmd0024.Text, out retrievedLength);
+                        msgBase.OTALockEvents = HexEncoding.GetBytes(textBoxLockEventcmd0024.Text, out retrievedLength);
 
                         payload = message.Serialize(m_encryptionActivated);
                         lock (globalAvailable)
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 13:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_UPDATE_PROGRESS);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_UPDATE_PROGRESS);
                         XDHSP_LockUpdateProgress msgBase = (XDHSP_LockUpdateProgress)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -783,7 +783,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -797,13 +797,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 14:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_MISCELLANEOUS_REQUEST);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_MISCELLANEOUS_REQUEST);
                         XDHSP_MiscellaneousRequest msgBase = (XDHSP_MiscellaneousRequest)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -832,7 +832,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.TransactionID = Convert.ToUInt32(textBoxTransactionIDcmd0027.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -869,13 +869,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 15:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_TRANSACTION_RESPONSE);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_TRANSACTION_RESPONSE);
                         XDHSP_TransactionResponse msgBase = (XDHSP_TransactionResponse)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -903,7 +903,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -944,13 +944,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 16:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_RF_STATE);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_RF_STATE);
                         XDHSP_LockRFState msgBase = (XDHSP_LockRFState)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -978,7 +978,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -1003,13 +1003,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 17:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_LOCK_STATUS);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_LOCK_STATUS);
                         XDHSP_LockStatus msgBase = (XDHSP_LockStatus)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -1040,7 +1040,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
 
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -1073,13 +1073,13 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
                 case 18:
                     {
-                        M_XDHSP message = new M_XDHSP(EVVETIA.Wireless.BLayer.WirelessTools.eLegacyMessageClass.XDHSP_ZAC_REQUEST);
+                        M_XDHSP message = new M_XDHSP(eLegacyMessageClass.XDHSP_ZAC_REQUEST);
                         XDHSP_ZACRequest msgBase = (XDHSP_ZACRequest)message.GetMessage();
 
                         eMessageTypes type = message.GetMessageType();
@@ -1107,7 +1107,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.DeviceID = Convert.ToUInt32(textBoxMessageDeviceID.Text);
 
                         int retrievedLength;
-                        byte[] tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
+                        byte[] tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxGatewayUniqueID.Text, out retrievedLength);
                         byte[] protocolNetworkBytes = new byte[6];
                         Array.Copy(tmpUniqueIdbytes, protocolNetworkBytes, tmpUniqueIdbytes.Length);
                         msgBase.GatewayUniqueID = protocolNetworkBytes;
@@ -1117,7 +1117,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         msgBase.LockID = Convert.ToUInt16(textBoxLockIDcmd0031.Text);
                         msgBase.NodeID = Convert.ToUInt16(textBoxNodeIDcmd0031.Text);
 
-                        tmpUniqueIdbytes = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.GetBytes(textBoxMACcmd0031.Text, out retrievedLength);
+                        tmpUniqueIdbytes = HexEncoding.GetBytes(textBoxMACcmd0031.Text, out retrievedLength);
                         byte[] MACAddressBytes = new byte[8];
                         // This is also an 8-byte field, with the same padding and length limit as
                         // the lock identification ZigBee MAC.
@@ -1129,7 +1129,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = EVVETIA.Wireless.BLayer.WirelessTools.HexEncoding.ToString(payload);
+                        string hexPayload = HexEncoding.ToString(payload);
                         textBoxPayLoad.Text = hexPayload; // encoded msg to send
                     }
                     break;
