@@ -142,17 +142,13 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 
 		public static string ConcatLast_FirstNames( string LastName, string FirstName )
 		{
-			string temp = string.Empty;
-			temp = LastName + ", " + FirstName;
-			return temp;
+			return LastName + ", " + FirstName;
 		}
 
 		public static string ConcatFirst_LastNames( string FirstName, string LastName )
 		{
-			string temp = string.Empty;
 			// A comma separator is used here too, which gives "First, Last".
-			temp = FirstName + ", " + LastName;
-			return temp;
+			return FirstName + ", " + LastName;
 		}
 		
 		
@@ -211,15 +207,15 @@ namespace EVVETIA.EPLEX.BLayer.EPLEXTools
 		/// </summary>
 		public static int GetMaxUsersForCurrentLockType(int LockTypeID, string fwVersion)
 		{
-			int maxUsers_8000or2000 = MAX_USERS_IN_DOOR;
+			int maxUsers = MAX_USERS_IN_DOOR;
 
 			if( LockTypeID == (int)LockType.EPlex7900Prox ||
 				LockTypeID == (int)LockType.EPlex7900Smrt )
 			{
-				maxUsers_8000or2000 = MAX_USERS_IN_10K_ENABLED_DOOR;
+				maxUsers = MAX_USERS_IN_10K_ENABLED_DOOR;
 			}
 
-			return maxUsers_8000or2000;
+			return maxUsers;
 		}
     }
 }

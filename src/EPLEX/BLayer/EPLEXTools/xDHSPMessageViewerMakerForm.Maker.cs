@@ -105,8 +105,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         }
                         // The hex text is made only after the bytes are published. When the text
                         // box shows a new payload, globalPayloadMessage already holds it.
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 2:
@@ -194,8 +193,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 3:
@@ -251,8 +249,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 6:
@@ -384,8 +381,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 7:
@@ -449,8 +445,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 8:
@@ -529,8 +524,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 9:
@@ -631,8 +625,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 10:
@@ -699,8 +692,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 11:
@@ -749,8 +741,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 13:
@@ -797,8 +788,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 14:
@@ -869,8 +859,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 15:
@@ -944,8 +933,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 16:
@@ -1003,8 +991,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 17:
@@ -1073,8 +1060,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 case 18:
@@ -1129,8 +1115,7 @@ public partial class xDHSPMessageViewerMakerForm : Form
                         {
                             globalPayloadMessage = payload;
                         }
-                        string hexPayload = HexEncoding.ToString(payload);
-                        textBoxPayLoad.Text = hexPayload; // encoded msg to send
+                        textBoxPayLoad.Text = HexEncoding.ToString(payload); // encoded msg to send
                     }
                     break;
                 // Indexes 0, 4, 5 and 12 do nothing and show no message, so the previous payload
